@@ -84,6 +84,121 @@ namespace AxListbar
 		}
 	}
 
+	public class DSSListbarEvents_MouseDownEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public DSSListbarEvents_MouseDownEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class DSSListbarEvents_MouseEnterEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public DSSListbarEvents_MouseEnterEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class DSSListbarEvents_MouseExitEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public DSSListbarEvents_MouseExitEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class DSSListbarEvents_MouseMoveEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public DSSListbarEvents_MouseMoveEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class DSSListbarEvents_MouseUpEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+		public DSSListbarEvents_MouseUpEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public class DSSListbarEvents_OLEDragOverEvent
+	{
+		public Listbar.SSDataObject data;
+		public Listbar.SSReturnLong effect;
+		public short button;
+		public short shift;
+		public float x;
+		public float y;
+		public Listbar.SSReturnShort state;
+		public DSSListbarEvents_OLEDragOverEvent(Listbar.SSDataObject data, Listbar.SSReturnLong effect, short button, short shift, float x, float y, Listbar.SSReturnShort state)
+		{
+			this.data = data;
+			this.effect = effect;
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+			this.state = state;
+		}
+	}
+
+	public class DSSListbarEvents_OLEDragDropEvent
+	{
+		public Listbar.SSDataObject data;
+		public Listbar.SSReturnLong effect;
+		public short button;
+		public short shift;
+		public float x;
+		public float y;
+		public DSSListbarEvents_OLEDragDropEvent(Listbar.SSDataObject data, Listbar.SSReturnLong effect, short button, short shift, float x, float y)
+		{
+			this.data = data;
+			this.effect = effect;
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AxSSListBarEventMulticaster : Listbar.DSSListbarEvents
 	{
