@@ -30,11 +30,11 @@ public class AxSSListBarTests : IDisposable
 	[Fact]
 	public void ClickAndDblClickRaiseTheirEventsWithTheControlAsSender()
 	{
-		listBar.ClickEvent += (sender, e) => log.Add("click " + (sender == listBar));
-		listBar.DblClick += (sender, e) => log.Add("dblclick " + (sender == listBar));
+		listBar.ClickEvent += (sender, e) => log.AddRange(new object[] { "click", sender });
+		listBar.DblClick += (sender, e) => log.AddRange(new object[] { "dblclick", sender });
 		sink.Click();
 		sink.DblClick();
-		Assert.Equal(new object[] { "click True", "dblclick True" }, log);
+		Assert.Equal(new object[] { "click", listBar, "dblclick", listBar }, log);
 	}
 
 	[Fact]
