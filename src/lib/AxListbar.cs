@@ -123,7 +123,7 @@ namespace AxListbar {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1012)]
-        [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.StdFont")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.StdFont")]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual System.Drawing.Font CaptionFont {
             get {
@@ -136,7 +136,7 @@ namespace AxListbar {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("CaptionFont", ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.CaptionFont = ((StdType.StdFont)(GetIFontFromFont(value)));
+                this.ocx.CaptionFont = ((stdole.StdFont)(GetIFontFromFont(value)));
             }
         }
         
@@ -195,7 +195,7 @@ namespace AxListbar {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(-512)]
-        [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.StdFont")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.StdFont")]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         [System.ComponentModel.Browsable(true)]
         public override System.Drawing.Font Font {
@@ -209,7 +209,7 @@ namespace AxListbar {
             set {
                 base.Font = value;
                 if ((this.ocx != null)) {
-                    this.ocx.Font = ((StdType.StdFont)(GetIFontFromFont(value)));
+                    this.ocx.Font = ((stdole.StdFont)(GetIFontFromFont(value)));
                 }
             }
         }
@@ -252,7 +252,7 @@ namespace AxListbar {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(-522)]
-        [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.StdPicture")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.StdPicture")]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual System.Drawing.Image MouseIcon {
             get {
@@ -265,7 +265,7 @@ namespace AxListbar {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("MouseIcon", ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.MouseIcon = ((StdType.StdPicture)(GetIPictureFromPicture(value)));
+                this.ocx.MouseIcon = ((stdole.StdPicture)(GetIPictureFromPicture(value)));
             }
         }
         
@@ -321,7 +321,7 @@ namespace AxListbar {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(56)]
-        [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.StdPicture")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.StdPicture")]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual System.Drawing.Image PictureBackground {
             get {
@@ -334,7 +334,7 @@ namespace AxListbar {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("PictureBackground", ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.PictureBackground = ((StdType.StdPicture)(GetIPictureFromPicture(value)));
+                this.ocx.PictureBackground = ((stdole.StdPicture)(GetIPictureFromPicture(value)));
             }
         }
         
@@ -631,7 +631,7 @@ namespace AxListbar {
         }
         
         [System.Runtime.InteropServices.DispIdAttribute(1040)]
-        [System.Runtime.InteropServices.ComAliasNameAttribute("StdType.StdPicture")]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.StdPicture")]
         [System.ComponentModel.DesignerSerializationVisibilityAttribute(System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public virtual System.Drawing.Image DefaultIcon {
             get {
@@ -644,7 +644,7 @@ namespace AxListbar {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("DefaultIcon", ActiveXInvokeKind.PropertySet);
                 }
-                this.ocx.DefaultIcon = ((StdType.StdPicture)(GetIPictureFromPicture(value)));
+                this.ocx.DefaultIcon = ((stdole.StdPicture)(GetIPictureFromPicture(value)));
             }
         }
         

@@ -1,4 +1,4 @@
-// Stand-in for the SSListBar ActiveX control's interop assembly (namespaces Listbar and StdType),
+// Stand-in for the SSListBar ActiveX control's interop assembly (namespace Listbar),
 // which can't be had here. It is not the control: it only holds the types and members that
 // src/ uses, written from those callers, so that the library builds. Nothing implements ISSListbar.
 using System.Runtime.InteropServices;
@@ -11,18 +11,18 @@ namespace Listbar
 		uint BackColor { get; set; }
 		Constants_BorderStyle BorderStyle { get; set; }
 		uint CaptionBackColor { get; set; }
-		StdType.StdFont CaptionFont { get; set; }
+		stdole.StdFont CaptionFont { get; set; }
 		Constants_Font3D CaptionFont3D { get; set; }
 		uint CaptionForeColor { get; set; }
 		bool Enabled { get; set; }
-		StdType.StdFont Font { get; set; }
+		stdole.StdFont Font { get; set; }
 		Constants_Font3D Font3D { get; set; }
 		uint ForeColor { get; set; }
-		StdType.StdPicture MouseIcon { get; set; }
+		stdole.StdPicture MouseIcon { get; set; }
 		Constants_MousePointer MousePointer { get; set; }
 		Constants_OLEDrag OLEDragMode { get; set; }
 		Constants_OLEDrop OLEDropMode { get; set; }
-		StdType.StdPicture PictureBackground { get; set; }
+		stdole.StdPicture PictureBackground { get; set; }
 		uint PictureBackgroundMaskColor { get; set; }
 		Constants_PictureBackgroundStyle PictureBackgroundStyle { get; set; }
 		string PictureBackgroundURL { get; set; }
@@ -42,7 +42,7 @@ namespace Listbar
 		bool IconsUseMask { get; set; }
 		SSListItems ListItems { get; }
 		Constants_Style DefaultStyle { get; set; }
-		StdType.StdPicture DefaultIcon { get; set; }
+		stdole.StdPicture DefaultIcon { get; set; }
 		bool TextTips { get; set; }
 		short ClipboardFormat { get; }
 		void Refresh();
@@ -95,10 +95,4 @@ namespace Listbar
 	public enum Constants_PictureBackgroundStyle { }
 	public enum Constants_Style { }
 	public enum Constants_WhereIs { }
-}
-
-namespace StdType
-{
-	public interface StdFont { }
-	public interface StdPicture { }
 }
