@@ -130,7 +130,7 @@ namespace AxListbar {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("CaptionFont", ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.CaptionFont)));
+                return GetFontFromIFont(this.ocx.CaptionFont);
             }
             set {
                 if ((this.ocx == null)) {
@@ -202,7 +202,7 @@ namespace AxListbar {
             get {
                 if (((this.ocx != null) 
                             && this.PropsValid())) {
-                    return ((System.Drawing.Font)(GetFontFromIFont(this.ocx.Font)));
+                    return GetFontFromIFont(this.ocx.Font);
                 }
                 return base.Font;
             }
@@ -259,7 +259,7 @@ namespace AxListbar {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("MouseIcon", ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.MouseIcon)));
+                return GetPictureFromIPicture(this.ocx.MouseIcon);
             }
             set {
                 if ((this.ocx == null)) {
@@ -328,7 +328,7 @@ namespace AxListbar {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("PictureBackground", ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.PictureBackground)));
+                return GetPictureFromIPicture(this.ocx.PictureBackground);
             }
             set {
                 if ((this.ocx == null)) {
@@ -638,7 +638,7 @@ namespace AxListbar {
                 if ((this.ocx == null)) {
                     throw new InvalidActiveXStateException("DefaultIcon", ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(GetPictureFromIPicture(this.ocx.DefaultIcon)));
+                return GetPictureFromIPicture(this.ocx.DefaultIcon);
             }
             set {
                 if ((this.ocx == null)) {
@@ -1110,24 +1110,21 @@ namespace AxListbar {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("WhereIs", ActiveXInvokeKind.MethodInvoke);
             }
-            Listbar.Constants_WhereIs returnValue = this.ocx.WhereIs(x, y);
-            return returnValue;
+            return this.ocx.WhereIs(x, y);
         }
         
         public virtual Listbar.SSGroup GroupFromPosition(float x, float y) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("GroupFromPosition", ActiveXInvokeKind.MethodInvoke);
             }
-            Listbar.SSGroup returnValue = this.ocx.GroupFromPosition(x, y);
-            return returnValue;
+            return this.ocx.GroupFromPosition(x, y);
         }
         
         public virtual Listbar.SSListItem ListItemFromPosition(float x, float y) {
             if ((this.ocx == null)) {
                 throw new InvalidActiveXStateException("ListItemFromPosition", ActiveXInvokeKind.MethodInvoke);
             }
-            Listbar.SSListItem returnValue = this.ocx.ListItemFromPosition(x, y);
-            return returnValue;
+            return this.ocx.ListItemFromPosition(x, y);
         }
         
         protected override void CreateSink() {
