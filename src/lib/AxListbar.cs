@@ -679,391 +679,391 @@ namespace AxListbar {
         public event System.EventHandler ClickEvent {
             add {
                 System.EventHandler handler = this.onClickEvent;
-                System.EventHandler wrappedHandler;
+                System.EventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.onClickEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.onClickEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 System.EventHandler handler = this.onClickEvent;
-                System.EventHandler wrappedHandler;
+                System.EventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.onClickEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.onClickEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_GroupClickEventHandler GroupClick {
             add {
                 DSSListbarEvents_GroupClickEventHandler handler = this.onGroupClickEvent;
-                DSSListbarEvents_GroupClickEventHandler wrappedHandler;
+                DSSListbarEvents_GroupClickEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_GroupClickEventHandler newHandler = ((DSSListbarEvents_GroupClickEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_GroupClickEventHandler>(ref this.onGroupClickEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_GroupClickEventHandler newHandler = ((DSSListbarEvents_GroupClickEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_GroupClickEventHandler>(ref this.onGroupClickEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_GroupClickEventHandler handler = this.onGroupClickEvent;
-                DSSListbarEvents_GroupClickEventHandler wrappedHandler;
+                DSSListbarEvents_GroupClickEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_GroupClickEventHandler newHandler = ((DSSListbarEvents_GroupClickEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_GroupClickEventHandler>(ref this.onGroupClickEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_GroupClickEventHandler newHandler = ((DSSListbarEvents_GroupClickEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_GroupClickEventHandler>(ref this.onGroupClickEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_ListItemClickEventHandler ListItemClick {
             add {
                 DSSListbarEvents_ListItemClickEventHandler handler = this.onListItemClickEvent;
-                DSSListbarEvents_ListItemClickEventHandler wrappedHandler;
+                DSSListbarEvents_ListItemClickEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_ListItemClickEventHandler newHandler = ((DSSListbarEvents_ListItemClickEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemClickEventHandler>(ref this.onListItemClickEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_ListItemClickEventHandler newHandler = ((DSSListbarEvents_ListItemClickEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemClickEventHandler>(ref this.onListItemClickEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_ListItemClickEventHandler handler = this.onListItemClickEvent;
-                DSSListbarEvents_ListItemClickEventHandler wrappedHandler;
+                DSSListbarEvents_ListItemClickEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_ListItemClickEventHandler newHandler = ((DSSListbarEvents_ListItemClickEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemClickEventHandler>(ref this.onListItemClickEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_ListItemClickEventHandler newHandler = ((DSSListbarEvents_ListItemClickEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemClickEventHandler>(ref this.onListItemClickEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_ListItemEnterEventHandler ListItemEnter {
             add {
                 DSSListbarEvents_ListItemEnterEventHandler handler = this.onListItemEnterEvent;
-                DSSListbarEvents_ListItemEnterEventHandler wrappedHandler;
+                DSSListbarEvents_ListItemEnterEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_ListItemEnterEventHandler newHandler = ((DSSListbarEvents_ListItemEnterEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemEnterEventHandler>(ref this.onListItemEnterEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_ListItemEnterEventHandler newHandler = ((DSSListbarEvents_ListItemEnterEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemEnterEventHandler>(ref this.onListItemEnterEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_ListItemEnterEventHandler handler = this.onListItemEnterEvent;
-                DSSListbarEvents_ListItemEnterEventHandler wrappedHandler;
+                DSSListbarEvents_ListItemEnterEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_ListItemEnterEventHandler newHandler = ((DSSListbarEvents_ListItemEnterEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemEnterEventHandler>(ref this.onListItemEnterEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_ListItemEnterEventHandler newHandler = ((DSSListbarEvents_ListItemEnterEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemEnterEventHandler>(ref this.onListItemEnterEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_ListItemExitEventHandler ListItemExit {
             add {
                 DSSListbarEvents_ListItemExitEventHandler handler = this.onListItemExitEvent;
-                DSSListbarEvents_ListItemExitEventHandler wrappedHandler;
+                DSSListbarEvents_ListItemExitEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_ListItemExitEventHandler newHandler = ((DSSListbarEvents_ListItemExitEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemExitEventHandler>(ref this.onListItemExitEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_ListItemExitEventHandler newHandler = ((DSSListbarEvents_ListItemExitEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemExitEventHandler>(ref this.onListItemExitEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_ListItemExitEventHandler handler = this.onListItemExitEvent;
-                DSSListbarEvents_ListItemExitEventHandler wrappedHandler;
+                DSSListbarEvents_ListItemExitEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_ListItemExitEventHandler newHandler = ((DSSListbarEvents_ListItemExitEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemExitEventHandler>(ref this.onListItemExitEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_ListItemExitEventHandler newHandler = ((DSSListbarEvents_ListItemExitEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_ListItemExitEventHandler>(ref this.onListItemExitEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_MouseDownEventHandler MouseDownEvent {
             add {
                 DSSListbarEvents_MouseDownEventHandler handler = this.onMouseDownEventEvent;
-                DSSListbarEvents_MouseDownEventHandler wrappedHandler;
+                DSSListbarEvents_MouseDownEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseDownEventHandler newHandler = ((DSSListbarEvents_MouseDownEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseDownEventHandler>(ref this.onMouseDownEventEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseDownEventHandler newHandler = ((DSSListbarEvents_MouseDownEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseDownEventHandler>(ref this.onMouseDownEventEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_MouseDownEventHandler handler = this.onMouseDownEventEvent;
-                DSSListbarEvents_MouseDownEventHandler wrappedHandler;
+                DSSListbarEvents_MouseDownEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseDownEventHandler newHandler = ((DSSListbarEvents_MouseDownEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseDownEventHandler>(ref this.onMouseDownEventEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseDownEventHandler newHandler = ((DSSListbarEvents_MouseDownEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseDownEventHandler>(ref this.onMouseDownEventEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_MouseEnterEventHandler MouseEnterEvent {
             add {
                 DSSListbarEvents_MouseEnterEventHandler handler = this.onMouseEnterEventEvent;
-                DSSListbarEvents_MouseEnterEventHandler wrappedHandler;
+                DSSListbarEvents_MouseEnterEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseEnterEventHandler newHandler = ((DSSListbarEvents_MouseEnterEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseEnterEventHandler>(ref this.onMouseEnterEventEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseEnterEventHandler newHandler = ((DSSListbarEvents_MouseEnterEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseEnterEventHandler>(ref this.onMouseEnterEventEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_MouseEnterEventHandler handler = this.onMouseEnterEventEvent;
-                DSSListbarEvents_MouseEnterEventHandler wrappedHandler;
+                DSSListbarEvents_MouseEnterEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseEnterEventHandler newHandler = ((DSSListbarEvents_MouseEnterEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseEnterEventHandler>(ref this.onMouseEnterEventEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseEnterEventHandler newHandler = ((DSSListbarEvents_MouseEnterEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseEnterEventHandler>(ref this.onMouseEnterEventEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_MouseExitEventHandler MouseExit {
             add {
                 DSSListbarEvents_MouseExitEventHandler handler = this.onMouseExitEvent;
-                DSSListbarEvents_MouseExitEventHandler wrappedHandler;
+                DSSListbarEvents_MouseExitEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseExitEventHandler newHandler = ((DSSListbarEvents_MouseExitEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseExitEventHandler>(ref this.onMouseExitEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseExitEventHandler newHandler = ((DSSListbarEvents_MouseExitEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseExitEventHandler>(ref this.onMouseExitEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_MouseExitEventHandler handler = this.onMouseExitEvent;
-                DSSListbarEvents_MouseExitEventHandler wrappedHandler;
+                DSSListbarEvents_MouseExitEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseExitEventHandler newHandler = ((DSSListbarEvents_MouseExitEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseExitEventHandler>(ref this.onMouseExitEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseExitEventHandler newHandler = ((DSSListbarEvents_MouseExitEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseExitEventHandler>(ref this.onMouseExitEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_MouseMoveEventHandler MouseMoveEvent {
             add {
                 DSSListbarEvents_MouseMoveEventHandler handler = this.onMouseMoveEventEvent;
-                DSSListbarEvents_MouseMoveEventHandler wrappedHandler;
+                DSSListbarEvents_MouseMoveEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseMoveEventHandler newHandler = ((DSSListbarEvents_MouseMoveEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseMoveEventHandler>(ref this.onMouseMoveEventEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseMoveEventHandler newHandler = ((DSSListbarEvents_MouseMoveEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseMoveEventHandler>(ref this.onMouseMoveEventEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_MouseMoveEventHandler handler = this.onMouseMoveEventEvent;
-                DSSListbarEvents_MouseMoveEventHandler wrappedHandler;
+                DSSListbarEvents_MouseMoveEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseMoveEventHandler newHandler = ((DSSListbarEvents_MouseMoveEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseMoveEventHandler>(ref this.onMouseMoveEventEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseMoveEventHandler newHandler = ((DSSListbarEvents_MouseMoveEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseMoveEventHandler>(ref this.onMouseMoveEventEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_MouseUpEventHandler MouseUpEvent {
             add {
                 DSSListbarEvents_MouseUpEventHandler handler = this.onMouseUpEventEvent;
-                DSSListbarEvents_MouseUpEventHandler wrappedHandler;
+                DSSListbarEvents_MouseUpEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseUpEventHandler newHandler = ((DSSListbarEvents_MouseUpEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseUpEventHandler>(ref this.onMouseUpEventEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseUpEventHandler newHandler = ((DSSListbarEvents_MouseUpEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseUpEventHandler>(ref this.onMouseUpEventEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_MouseUpEventHandler handler = this.onMouseUpEventEvent;
-                DSSListbarEvents_MouseUpEventHandler wrappedHandler;
+                DSSListbarEvents_MouseUpEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_MouseUpEventHandler newHandler = ((DSSListbarEvents_MouseUpEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseUpEventHandler>(ref this.onMouseUpEventEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_MouseUpEventHandler newHandler = ((DSSListbarEvents_MouseUpEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_MouseUpEventHandler>(ref this.onMouseUpEventEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event System.EventHandler DblClick {
             add {
                 System.EventHandler handler = this.onDblClickEvent;
-                System.EventHandler wrappedHandler;
+                System.EventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.onDblClickEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.onDblClickEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 System.EventHandler handler = this.onDblClickEvent;
-                System.EventHandler wrappedHandler;
+                System.EventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.onDblClickEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    System.EventHandler newHandler = ((System.EventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<System.EventHandler>(ref this.onDblClickEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_OLEStartDragEventHandler OLEStartDrag {
             add {
                 DSSListbarEvents_OLEStartDragEventHandler handler = this.onOLEStartDragEvent;
-                DSSListbarEvents_OLEStartDragEventHandler wrappedHandler;
+                DSSListbarEvents_OLEStartDragEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLEStartDragEventHandler newHandler = ((DSSListbarEvents_OLEStartDragEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEStartDragEventHandler>(ref this.onOLEStartDragEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLEStartDragEventHandler newHandler = ((DSSListbarEvents_OLEStartDragEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEStartDragEventHandler>(ref this.onOLEStartDragEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_OLEStartDragEventHandler handler = this.onOLEStartDragEvent;
-                DSSListbarEvents_OLEStartDragEventHandler wrappedHandler;
+                DSSListbarEvents_OLEStartDragEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLEStartDragEventHandler newHandler = ((DSSListbarEvents_OLEStartDragEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEStartDragEventHandler>(ref this.onOLEStartDragEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLEStartDragEventHandler newHandler = ((DSSListbarEvents_OLEStartDragEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEStartDragEventHandler>(ref this.onOLEStartDragEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_OLEGiveFeedbackEventHandler OLEGiveFeedback {
             add {
                 DSSListbarEvents_OLEGiveFeedbackEventHandler handler = this.onOLEGiveFeedbackEvent;
-                DSSListbarEvents_OLEGiveFeedbackEventHandler wrappedHandler;
+                DSSListbarEvents_OLEGiveFeedbackEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLEGiveFeedbackEventHandler newHandler = ((DSSListbarEvents_OLEGiveFeedbackEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEGiveFeedbackEventHandler>(ref this.onOLEGiveFeedbackEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLEGiveFeedbackEventHandler newHandler = ((DSSListbarEvents_OLEGiveFeedbackEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEGiveFeedbackEventHandler>(ref this.onOLEGiveFeedbackEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_OLEGiveFeedbackEventHandler handler = this.onOLEGiveFeedbackEvent;
-                DSSListbarEvents_OLEGiveFeedbackEventHandler wrappedHandler;
+                DSSListbarEvents_OLEGiveFeedbackEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLEGiveFeedbackEventHandler newHandler = ((DSSListbarEvents_OLEGiveFeedbackEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEGiveFeedbackEventHandler>(ref this.onOLEGiveFeedbackEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLEGiveFeedbackEventHandler newHandler = ((DSSListbarEvents_OLEGiveFeedbackEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEGiveFeedbackEventHandler>(ref this.onOLEGiveFeedbackEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_OLESetDataEventHandler OLESetData {
             add {
                 DSSListbarEvents_OLESetDataEventHandler handler = this.onOLESetDataEvent;
-                DSSListbarEvents_OLESetDataEventHandler wrappedHandler;
+                DSSListbarEvents_OLESetDataEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLESetDataEventHandler newHandler = ((DSSListbarEvents_OLESetDataEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLESetDataEventHandler>(ref this.onOLESetDataEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLESetDataEventHandler newHandler = ((DSSListbarEvents_OLESetDataEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLESetDataEventHandler>(ref this.onOLESetDataEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_OLESetDataEventHandler handler = this.onOLESetDataEvent;
-                DSSListbarEvents_OLESetDataEventHandler wrappedHandler;
+                DSSListbarEvents_OLESetDataEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLESetDataEventHandler newHandler = ((DSSListbarEvents_OLESetDataEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLESetDataEventHandler>(ref this.onOLESetDataEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLESetDataEventHandler newHandler = ((DSSListbarEvents_OLESetDataEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLESetDataEventHandler>(ref this.onOLESetDataEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_OLECompleteDragEventHandler OLECompleteDrag {
             add {
                 DSSListbarEvents_OLECompleteDragEventHandler handler = this.onOLECompleteDragEvent;
-                DSSListbarEvents_OLECompleteDragEventHandler wrappedHandler;
+                DSSListbarEvents_OLECompleteDragEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLECompleteDragEventHandler newHandler = ((DSSListbarEvents_OLECompleteDragEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLECompleteDragEventHandler>(ref this.onOLECompleteDragEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLECompleteDragEventHandler newHandler = ((DSSListbarEvents_OLECompleteDragEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLECompleteDragEventHandler>(ref this.onOLECompleteDragEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_OLECompleteDragEventHandler handler = this.onOLECompleteDragEvent;
-                DSSListbarEvents_OLECompleteDragEventHandler wrappedHandler;
+                DSSListbarEvents_OLECompleteDragEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLECompleteDragEventHandler newHandler = ((DSSListbarEvents_OLECompleteDragEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLECompleteDragEventHandler>(ref this.onOLECompleteDragEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLECompleteDragEventHandler newHandler = ((DSSListbarEvents_OLECompleteDragEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLECompleteDragEventHandler>(ref this.onOLECompleteDragEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_OLEDragOverEventHandler OLEDragOver {
             add {
                 DSSListbarEvents_OLEDragOverEventHandler handler = this.onOLEDragOverEvent;
-                DSSListbarEvents_OLEDragOverEventHandler wrappedHandler;
+                DSSListbarEvents_OLEDragOverEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLEDragOverEventHandler newHandler = ((DSSListbarEvents_OLEDragOverEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEDragOverEventHandler>(ref this.onOLEDragOverEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLEDragOverEventHandler newHandler = ((DSSListbarEvents_OLEDragOverEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEDragOverEventHandler>(ref this.onOLEDragOverEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_OLEDragOverEventHandler handler = this.onOLEDragOverEvent;
-                DSSListbarEvents_OLEDragOverEventHandler wrappedHandler;
+                DSSListbarEvents_OLEDragOverEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLEDragOverEventHandler newHandler = ((DSSListbarEvents_OLEDragOverEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEDragOverEventHandler>(ref this.onOLEDragOverEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLEDragOverEventHandler newHandler = ((DSSListbarEvents_OLEDragOverEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEDragOverEventHandler>(ref this.onOLEDragOverEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
         public event DSSListbarEvents_OLEDragDropEventHandler OLEDragDrop {
             add {
                 DSSListbarEvents_OLEDragDropEventHandler handler = this.onOLEDragDropEvent;
-                DSSListbarEvents_OLEDragDropEventHandler wrappedHandler;
+                DSSListbarEvents_OLEDragDropEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLEDragDropEventHandler newHandler = ((DSSListbarEvents_OLEDragDropEventHandler)(System.Delegate.Combine(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEDragDropEventHandler>(ref this.onOLEDragDropEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLEDragDropEventHandler newHandler = ((DSSListbarEvents_OLEDragDropEventHandler)(System.Delegate.Combine(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEDragDropEventHandler>(ref this.onOLEDragDropEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
             remove {
                 DSSListbarEvents_OLEDragDropEventHandler handler = this.onOLEDragDropEvent;
-                DSSListbarEvents_OLEDragDropEventHandler wrappedHandler;
+                DSSListbarEvents_OLEDragDropEventHandler previousHandler;
                 do {
-                    wrappedHandler = handler;
-                    DSSListbarEvents_OLEDragDropEventHandler newHandler = ((DSSListbarEvents_OLEDragDropEventHandler)(System.Delegate.Remove(wrappedHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEDragDropEventHandler>(ref this.onOLEDragDropEvent, newHandler, wrappedHandler);
+                    previousHandler = handler;
+                    DSSListbarEvents_OLEDragDropEventHandler newHandler = ((DSSListbarEvents_OLEDragDropEventHandler)(System.Delegate.Remove(previousHandler, value)));
+                    handler = System.Threading.Interlocked.CompareExchange<DSSListbarEvents_OLEDragDropEventHandler>(ref this.onOLEDragDropEvent, newHandler, previousHandler);
                 }
-                while ((handler != wrappedHandler));
+                while ((handler != previousHandler));
             }
         }
         
